@@ -122,6 +122,7 @@ namespace CarRental_System {
             panel3.BackColor = Color.White;
             panel3.Controls.Add(pictureBox2);
             panel3.Controls.Add(textBox1);
+            panel3.Controls.Add(button16);
             panel3.Location = new Point(0, 0);
             panel3.Name = "panel3";
             panel3.Size = new Size(703, 70);
@@ -138,6 +139,16 @@ namespace CarRental_System {
             textBox1.Text = "     Search for a car to rent here";
             textBox1.Enter += new EventHandler(textBox1_Enter);
             textBox1.Leave += new EventHandler(textBox1_Leave);
+
+            // button16
+            button16.Font = MakeFont(11.25F, FontStyle.Bold);
+            button16.Location = new Point(565, 26);
+            button16.Name = "button16";
+            button16.Size = new Size(90, 28);
+            button16.TabIndex = 2;
+            button16.Text = "Sign out";
+            button16.UseVisualStyleBackColor = true;
+            button16.Click += new EventHandler(button1_Click);
 
             // Footer
             Footer.BackColor = Color.White;
@@ -466,6 +477,7 @@ namespace CarRental_System {
         private Button button13 = new Button();
         private Button button14 = new Button();
         private Button button15 = new Button();
+        private Button button16 = new Button();
 
         private PictureBox img01 = new PictureBox();
         private PictureBox img02 = new PictureBox();
