@@ -112,13 +112,14 @@ namespace CarRental_System {
         }
 
         private void button1_Click(object sender, EventArgs e) {
-            // Only Yes acts. Form1 is shown before this control is hidden, and No leaves
-            // everything as it is.
+            // Only Yes acts. Form1 is shown before the window holding this control is hidden,
+            // and closing that Form1 closes the hidden window too. No leaves everything as it is.
             DialogResult x = MessageBox.Show("Do you really want to Sign out?", "Sign out", MessageBoxButtons.YesNo);
             if(x==DialogResult.Yes) {
                 Form1 obj = new Form1();
+                obj.FormClosed += delegate { this.ParentForm.Close(); };
                 obj.Show();
-                this.Hide();
+                this.ParentForm.Hide();
             }
             else {
                 
@@ -278,6 +279,7 @@ namespace CarRental_System {
 
         private void label2_Click(object sender, EventArgs e) {
             UserControl6 uc = new UserControl6();
+            this.Parent.Controls.Add(uc);
             uc.BringToFront();
         }
 

@@ -138,10 +138,14 @@ namespace CarRental_System.Tests {
         }
 
         [Fact]
-        public void SignOutYesOpensANewForm1AndHidesTheCatalogue() {
+        public void SignOutYesOpensANewForm1AndHidesTheOldWindow() {
             SignOutAnswering("Yes");
             Assert.Equal(2, Application.OpenForms.OfType<Form1>().Count());
             Assert.False(catalogue.Visible);
+            Assert.False(form.Visible);
+            Application.OpenForms.OfType<Form1>().Single(f => f != form).Close();
+            Application.DoEvents();
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
