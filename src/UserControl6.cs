@@ -170,21 +170,21 @@ namespace CarRental_System {
             // keep Car01 to Car15 order. A car outside this range is never moved and keeps its
             // current Top.
             for (int i = 160; i <= 300; i++) {
-                showOrHideSortByPrice(speed[0], i, Car01);
-                showOrHideSortByPrice(speed[1], i, Car02);
-                showOrHideSortByPrice(speed[2], i, Car03);
-                showOrHideSortByPrice(speed[3], i, Car04);
-                showOrHideSortByPrice(speed[4], i, Car05);
-                showOrHideSortByPrice(speed[5], i, Car06);
-                showOrHideSortByPrice(speed[6], i, Car07);
-                showOrHideSortByPrice(speed[7], i, Car08);
-                showOrHideSortByPrice(speed[8], i, Car09);
-                showOrHideSortByPrice(speed[9], i, Car10);
-                showOrHideSortByPrice(speed[10], i, Car11);
-                showOrHideSortByPrice(speed[11], i, Car12);
-                showOrHideSortByPrice(speed[12], i, Car13);
-                showOrHideSortByPrice(speed[13], i, Car14);
-                showOrHideSortByPrice(speed[14], i, Car15);
+                showOrHideSortByValue(speed[0], i, Car01);
+                showOrHideSortByValue(speed[1], i, Car02);
+                showOrHideSortByValue(speed[2], i, Car03);
+                showOrHideSortByValue(speed[3], i, Car04);
+                showOrHideSortByValue(speed[4], i, Car05);
+                showOrHideSortByValue(speed[5], i, Car06);
+                showOrHideSortByValue(speed[6], i, Car07);
+                showOrHideSortByValue(speed[7], i, Car08);
+                showOrHideSortByValue(speed[8], i, Car09);
+                showOrHideSortByValue(speed[9], i, Car10);
+                showOrHideSortByValue(speed[10], i, Car11);
+                showOrHideSortByValue(speed[11], i, Car12);
+                showOrHideSortByValue(speed[12], i, Car13);
+                showOrHideSortByValue(speed[13], i, Car14);
+                showOrHideSortByValue(speed[14], i, Car15);
             }
         }
 
@@ -192,21 +192,21 @@ namespace CarRental_System {
             // Same range as the speed sort. With the designer prices, Car03 (169) goes to Top 0,
             // Car01 (200) to 133 and Car05 (200) to 266, and Car04 (265) comes last.
             for (int i = 160; i <= 300; i++) {
-                showOrHideSortByPrice(price[0], i, Car01);
-                showOrHideSortByPrice(price[1], i, Car02);
-                showOrHideSortByPrice(price[2], i, Car03);
-                showOrHideSortByPrice(price[3], i, Car04);
-                showOrHideSortByPrice(price[4], i, Car05);
-                showOrHideSortByPrice(price[5], i, Car06);
-                showOrHideSortByPrice(price[6], i, Car07);
-                showOrHideSortByPrice(price[7], i, Car08);
-                showOrHideSortByPrice(price[8], i, Car09);
-                showOrHideSortByPrice(price[9], i, Car10);
-                showOrHideSortByPrice(price[10], i, Car11);
-                showOrHideSortByPrice(price[11], i, Car12);
-                showOrHideSortByPrice(price[12], i, Car13);
-                showOrHideSortByPrice(price[13], i, Car14);
-                showOrHideSortByPrice(price[14], i, Car15);
+                showOrHideSortByValue(price[0], i, Car01);
+                showOrHideSortByValue(price[1], i, Car02);
+                showOrHideSortByValue(price[2], i, Car03);
+                showOrHideSortByValue(price[3], i, Car04);
+                showOrHideSortByValue(price[4], i, Car05);
+                showOrHideSortByValue(price[5], i, Car06);
+                showOrHideSortByValue(price[6], i, Car07);
+                showOrHideSortByValue(price[7], i, Car08);
+                showOrHideSortByValue(price[8], i, Car09);
+                showOrHideSortByValue(price[9], i, Car10);
+                showOrHideSortByValue(price[10], i, Car11);
+                showOrHideSortByValue(price[11], i, Car12);
+                showOrHideSortByValue(price[12], i, Car13);
+                showOrHideSortByValue(price[13], i, Car14);
+                showOrHideSortByValue(price[14], i, Car15);
             }
         }
 
@@ -215,8 +215,8 @@ namespace CarRental_System {
         /// not hidden, and every car in range matches once per pass, so a full pass shows again the
         /// panels a search had hidden.
         /// </summary>
-        public void showOrHideSortByPrice(int name, int firstChar, Panel panel) {
-            if (name == firstChar) {
+        public void showOrHideSortByValue(int value, int wantedValue, Panel panel) {
+            if (value == wantedValue) {
                 panel.Show();
                 panel.Top = top;
                 top = top + 133;
