@@ -114,11 +114,11 @@ namespace CarRental_System {
         private void button1_Click(object sender, EventArgs e) {
             // Only Yes acts. Form1 is shown before the window holding this control is hidden,
             // and closing that Form1 closes the hidden window too. No leaves everything as it is.
-            DialogResult x = MessageBox.Show("Do you really want to Sign out?", "Sign out", MessageBoxButtons.YesNo);
-            if(x==DialogResult.Yes) {
-                Form1 obj = new Form1();
-                obj.FormClosed += delegate { this.ParentForm.Close(); };
-                obj.Show();
+            DialogResult answer = MessageBox.Show("Do you really want to Sign out?", "Sign out", MessageBoxButtons.YesNo);
+            if(answer==DialogResult.Yes) {
+                Form1 frm = new Form1();
+                frm.FormClosed += delegate { this.ParentForm.Close(); };
+                frm.Show();
                 this.ParentForm.Hide();
             }
             else {
@@ -287,13 +287,13 @@ namespace CarRental_System {
             // Upper-casing the query lets "b" find "BMW 121 i". The names are not upper-cased, so
             // a name starting in lowercase never matches. Only the first query character counts,
             // so "Bx" matches too.
-            string charr = textBox1.Text.ToUpper();
+            string query = textBox1.Text.ToUpper();
             // An empty query returns before any panel is touched, though the caller has already
             // reset top.
-            if (charr.Length == 0) {
+            if (query.Length == 0) {
                 return;
             }
-            char first = charr[0];
+            char first = query[0];
             showOrHidePanel(Name01.Text, first, Car01);
             showOrHidePanel(Name02.Text, first, Car02);
             showOrHidePanel(Name03.Text, first, Car03);
